@@ -238,8 +238,8 @@ namespace DATabExtractor
         else
         {
           // Fits the square image inside the 380x190 box while keeping its aspect ratio. For
-          // example, 400x800 becomes 95x190, and 1000x400 becomes 380x152.
-          if ( DAMapImage.Height >= DAMapImage.Width )
+          // example, 400x800 becomes 95x190, 400x300 becomes 254x190, and 1000x400 becomes 380x152.
+          if ( 2 * DAMapImage.Height >= DAMapImage.Width )
             QuickPreviewPicBox.Image = DAMapImage.GetThumbnailImage( ( int )Math.Ceiling( (double)190 * DAMapImage.Width / DAMapImage.Height ), 190, null, IntPtr.Zero );
           else
             QuickPreviewPicBox.Image = DAMapImage.GetThumbnailImage( 380, ( int )Math.Ceiling( (double)380 * DAMapImage.Height / DAMapImage.Width ), null, IntPtr.Zero );
