@@ -47,6 +47,7 @@ namespace DATabExtractor
       this.AutoScroll = true;
       this.Controls.Add( this.ImagePicBox );
       this.Name = "FullImagePreview";
+      this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
       this.Text = "Full Image Preview";
       ( ( System.ComponentModel.ISupportInitialize )( this.ImagePicBox ) ).EndInit();
       this.ResumeLayout( false );
