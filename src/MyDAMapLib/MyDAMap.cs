@@ -103,8 +103,9 @@ namespace MyDAMapLib
           for ( int x = 0; x < width; x++ )
           {
             bool isWall = false;
+            int record = ( y * width + x ) * TileRecordSize;
             // Bytes 2-3 and 4-5 of a record are the left and right foreground tiles.
-            for ( int offset = ( y * width + x ) * TileRecordSize + 2; offset < ( y * width + x + 1 ) * TileRecordSize; offset += 2 )
+            for ( int offset = record + 2; offset < record + TileRecordSize; offset += 2 )
             {
               int tile = mapData[ offset ] | mapData[ offset + 1 ] << 8;
               if ( tile > wallTable.Length )
