@@ -63,22 +63,23 @@ namespace DATabExtractor
 
         //keep only the dirs of the Save path
         string dir = "";
-        // Keeps only the path segments that contain no '.', which drops the old file name.
-        // "C:\out\a.gif" gives "C:\out\".
-        foreach ( string curr in SaveMapTextBox.Text.Split( '\\' ) )
+        // Keeps the folders and drops the last segment when it holds a '.', the old file name.
+        // "C:\out.v2\a.gif" gives "C:\out.v2\".
+        string[] saveTree = SaveMapTextBox.Text.Split( '\\' );
+        for ( int i = 0; i < saveTree.Length; i++ )
         {
-          if ( curr != "" && !curr.Contains( "." ) )
-            dir += ( curr + '\\' );
+          if ( saveTree[ i ] != "" && ( i < saveTree.Length - 1 || !saveTree[ i ].Contains( "." ) ) )
+            dir += ( saveTree[ i ] + '\\' );
         }
 
         //set the output file Image to be the same as the Map name minus .map
-        //remove map extension, and split on the path
-        string[] nameTree = OpenDAMapFileTextBox.Text.Split( '.' )[ 0 ].Split( '\\' );
+        //split on the path, then remove the map extension from the file name
+        string[] nameTree = OpenDAMapFileTextBox.Text.Split( '\\' );
         if ( myFactors != null )
         {
           // The output name is the map's base name plus the chosen format. "D:\maps\lod1.map" with
           // Gif selected gives dir + "lod1.gif".
-          SaveMapTextBox.Text = dir + nameTree[ nameTree.Length - 1 ] + '.' + ImageFormatComboBox.Text.ToLower();
+          SaveMapTextBox.Text = dir + nameTree[ nameTree.Length - 1 ].Split( '.' )[ 0 ] + '.' + ImageFormatComboBox.Text.ToLower();
 
           foreach ( ushort[] factor in myFactors )
             MapDimList.Items.Add( factor[ 0 ] + "x" + factor[ 1 ] );

@@ -55,6 +55,11 @@ namespace DATabExtractor.Tests
       Assert.Equal( "4x3", Find<ListBox>( "MapDimList" ).SelectedItem );
       Assert.Equal( Path.Combine( Folder, "lod1.gif" ), Find<TextBox>( "SaveMapTextBox" ).Text );
       Assert.Equal( new Size( 56, 28 ), Image.Size );
+
+      // The new name goes into the save path's folder, kept whole though its name has a dot.
+      Find<TextBox>( "SaveMapTextBox" ).Text = @"C:\out.v2\old.gif";
+      Enter( "OpenDAMapFileTextBox", mapFile );
+      Assert.Equal( @"C:\out.v2\" + Path.Combine( Folder, "lod1.gif" ), Find<TextBox>( "SaveMapTextBox" ).Text );
     }
 
     [Fact]
