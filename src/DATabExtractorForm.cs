@@ -177,10 +177,12 @@ namespace DATabExtractor
 
     private void ImageFormatComboBox_SelectedIndexChanged( object sender, EventArgs e )
     {
-      // Replaces everything after the first '.' in the path, so a directory name containing a dot
-      // also gets cut there.
+      // Replaces everything from the first '.' of the file name, so dotted folders stay whole.
       if ( SaveMapTextBox.Text != "" )
-        SaveMapTextBox.Text = SaveMapTextBox.Text.Split( '.' )[ 0 ] + "." + ImageFormatComboBox.Text.ToLower();
+      {
+        int dot = SaveMapTextBox.Text.IndexOf( '.', SaveMapTextBox.Text.LastIndexOf( '\\' ) + 1 );
+        SaveMapTextBox.Text = ( dot < 0 ? SaveMapTextBox.Text : SaveMapTextBox.Text.Remove( dot ) ) + "." + ImageFormatComboBox.Text.ToLower();
+      }
     }
 
     private void MapDimList_SelectedIndexChanged( object sender, EventArgs e )

@@ -60,6 +60,8 @@ namespace DATabExtractor.Tests
       Find<TextBox>( "SaveMapTextBox" ).Text = @"C:\out.v2\old.gif";
       Enter( "OpenDAMapFileTextBox", mapFile );
       Assert.Equal( @"C:\out.v2\" + Path.Combine( Folder, "lod1.gif" ), Find<TextBox>( "SaveMapTextBox" ).Text );
+      Find<ComboBox>( "ImageFormatComboBox" ).SelectedItem = ImageFormat.Png;
+      Assert.Equal( @"C:\out.v2\" + Path.Combine( Folder, "lod1.png" ), Find<TextBox>( "SaveMapTextBox" ).Text );
     }
 
     [Fact]
