@@ -53,8 +53,8 @@ namespace DATabExtractor
 
     private void OpenDAMapFileTextBox_KeyPress( object sender, KeyPressEventArgs e )
     {
-      // Character 13 is Enter. Other handlers pass a synthetic 13 to reuse this load path.
-      if ( e.KeyChar == 13 )
+      // Other handlers pass a synthetic Enter to reuse this load path.
+      if ( e.KeyChar == ( char )Keys.Enter )
       {
         MapDimList.Items.Clear();
 
@@ -108,13 +108,13 @@ namespace DATabExtractor
       {
         OpenDAMapFileTextBox.Text = openFileDialog.FileName;
         // Loads immediately after browsing, as if the user had pressed Enter in the text box.
-        OpenDAMapFileTextBox_KeyPress( null, new KeyPressEventArgs( ( char )13 ) );
+        OpenDAMapFileTextBox_KeyPress( null, new KeyPressEventArgs( ( char )Keys.Enter ) );
       }
     }
 
     private void SaveMapTextBox_KeyPress( object sender, KeyPressEventArgs e )
     {
-      if ( e.KeyChar == 13 )
+      if ( e.KeyChar == ( char )Keys.Enter )
       {
         if ( SaveMapTextBox.Text == "" )
           MessageBox.Show( "Invalid Path, Please Give a No Empty Save Path" );
@@ -141,7 +141,7 @@ namespace DATabExtractor
       if ( saveFileDialog.ShowDialog() == DialogResult.OK )
       {
         SaveMapTextBox.Text = saveFileDialog.FileName;
-        SaveMapTextBox_KeyPress( null, new KeyPressEventArgs( ( char )13 ) );
+        SaveMapTextBox_KeyPress( null, new KeyPressEventArgs( ( char )Keys.Enter ) );
       }
     }
 
@@ -172,7 +172,7 @@ namespace DATabExtractor
       // Reloads through the Enter path, so the dimension list is rebuilt and the middle entry is
       // re-rendered in the new pixel format.
       if ( DAMapImage != null )
-        OpenDAMapFileTextBox_KeyPress( null, new KeyPressEventArgs( ( char )13 ) );
+        OpenDAMapFileTextBox_KeyPress( null, new KeyPressEventArgs( ( char )Keys.Enter ) );
     }
 
     private void ImageFormatComboBox_SelectedIndexChanged( object sender, EventArgs e )
@@ -205,7 +205,7 @@ namespace DATabExtractor
 
     private void ImageScaleTextBox_KeyPress( object sender, KeyPressEventArgs e )
     {
-      if ( e.KeyChar == 13 && DAMapImage != null )
+      if ( e.KeyChar == ( char )Keys.Enter && DAMapImage != null )
       {
         CreateDABitMap();
       }

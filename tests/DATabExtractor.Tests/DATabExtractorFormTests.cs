@@ -183,7 +183,7 @@ namespace DATabExtractor.Tests
     {
       TextBox textBox = Find<TextBox>( textBoxName );
       textBox.Text = text;
-      Raise( textBox, "OnKeyPress", new KeyPressEventArgs( ( char )13 ) );
+      Raise( textBox, "OnKeyPress", new KeyPressEventArgs( ( char )Keys.Enter ) );
     }
 
     private void Click( string name )
