@@ -27,7 +27,7 @@ namespace DATabExtractor
         Environment.Exit( 0 );
       }
       else
-        myDAMap = new MyDAMapLib.MyDAMap();
+        myDAMap = new MyDAMap();
 
       DisplayAsComboBox.SelectedIndex = 0;
 
